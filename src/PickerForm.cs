@@ -1,8 +1,24 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace App.InstanceHolders {
     public sealed partial class PickerForm : Form {
+        private static readonly int[] specialKeyIds = {
+            2041, 2065, 2089, 2117, 2139, 2167, 2189, 2211, 2406, 2216,
+            2270, 2275, 2319, 2401, 2440, 2445, 2481, 2486, 2532, 2537,
+            2542, 2547, 2587, 2611, 2616, 2644, 2668, 2673, 2678, 2416
+        };
+
+        public PickerForm() {
+            InitializeComponent();
+            foreach (int id in specialKeyIds.Concat(Enumerable.Range(0, 222).Select(i => 4081 + 5 * i))) {
+                string text = ResourceStrings.Get(id);
+                list.Items.Add(text);
+                images.Images.Add(text, new Bitmap(16, 16));
+            }
+        }
+
         private void SelectionChanged(object sender, System.EventArgs e) {
             if (StateReader.Invoke(InstanceHolder104.Invoke(this)) == IntConstants.Get(764)) SharedInstanceHolder34.Invoke(SingletonHolder125.Invoke(this), null); else {
                 if (InstanceHolder040.Compare(SingletonHolder019.Invoke(InstanceHolder104.Invoke(this)), ResourceStrings.Get(2401), IntConstants.Get(768) != 0) == IntConstants.Get(772)) {
@@ -15,11 +31,6 @@ namespace App.InstanceHolders {
                 }
             }
 
-            int[] specialKeyIds = {
-                2041, 2065, 2089, 2117, 2139, 2167, 2189, 2211, 2406, 2216,
-                2270, 2275, 2319, 2401, 2440, 2445, 2481, 2486, 2532, 2537,
-                2542, 2547, 2587, 2611, 2616, 2644, 2668, 2673, 2678, 2416
-            };
             int[] specialValueIds = {
                 3543, 3558, 3571, 3590, 3603, 3640, 3657, 3668, 3683, 3696,
                 3711, 3728, 3741, 3774, 3805, 3822, 3839, 3852, 3871, 3896,

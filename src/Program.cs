@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace App.InstanceHolders {
+    static class Program {
+        static void Main() {
+            Application.Run(new PickerForm());
+        }
+    }
+}
