@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 namespace App.InstanceHolders {
-    static class InstanceHolder104 {
+    static class ListReader {
         public static ListBox Invoke(PickerForm form) { return form.list; }
     }
 
@@ -10,43 +10,43 @@ namespace App.InstanceHolders {
         public static int Invoke(ListBox list) { return list.SelectedIndex; }
     }
 
-    static class SingletonHolder019 {
+    static class ListTextReader {
         public static string Invoke(ListBox list) { return list.Text; }
     }
 
-    static class SingletonHolder125 {
+    static class PictureReader {
         public static PictureBox Invoke(PickerForm form) { return form.picture; }
     }
 
-    static class SharedInstanceHolder34 {
+    static class ImageSetter {
         public static void Invoke(PictureBox picture, Image image) { picture.Image = image; }
     }
 
-    static class SingletonHolder040 {
+    static class ImageListReader {
         public static ImageList Invoke(PickerForm form) { return form.images; }
     }
 
-    static class SingletonHolder042 {
+    static class ImagesReader {
         public static ImageList.ImageCollection Invoke(ImageList imageList) { return imageList.Images; }
     }
 
-    static class SingletonHolder106 {
+    static class ImageLookup {
         public static Image Invoke(ImageList.ImageCollection images, string key) { return images[key]; }
     }
 
-    static class InstanceHolder071 {
+    static class DetailsReader {
         public static TextBox Invoke(PickerForm form) { return form.details; }
     }
 
-    static class InstanceHolder008 {
+    static class TextSetter {
         public static void Invoke(TextBox box, string text) { box.Text = text; }
     }
 
-    static class SingletonHolder113 {
+    static class TextClearer {
         public static void Invoke(TextBox box) { box.Clear(); }
     }
 
-    static class InstanceHolder040 {
+    static class TextComparer {
         public static int Compare(string a, string b, bool ignoreCase) { return string.Compare(a, b, ignoreCase); }
     }
 }

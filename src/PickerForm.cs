@@ -20,14 +20,14 @@ namespace App.InstanceHolders {
         }
 
         private void SelectionChanged(object sender, System.EventArgs e) {
-            if (StateReader.Invoke(InstanceHolder104.Invoke(this)) == IntConstants.Get(764)) SharedInstanceHolder34.Invoke(SingletonHolder125.Invoke(this), null); else {
-                if (InstanceHolder040.Compare(SingletonHolder019.Invoke(InstanceHolder104.Invoke(this)), ResourceStrings.Get(2401), IntConstants.Get(768) != 0) == IntConstants.Get(772)) {
-                    PictureBox picture = SingletonHolder125.Invoke(this);
-                    SharedInstanceHolder34.Invoke(picture, SingletonHolder106.Invoke(SingletonHolder042.Invoke(SingletonHolder040.Invoke(this)), ResourceStrings.Get(2319)));
+            if (StateReader.Invoke(ListReader.Invoke(this)) == IntConstants.Get(764)) ImageSetter.Invoke(PictureReader.Invoke(this), null); else {
+                if (TextComparer.Compare(ListTextReader.Invoke(ListReader.Invoke(this)), ResourceStrings.Get(2401), IntConstants.Get(768) != 0) == IntConstants.Get(772)) {
+                    PictureBox picture = PictureReader.Invoke(this);
+                    ImageSetter.Invoke(picture, ImageLookup.Invoke(ImagesReader.Invoke(ImageListReader.Invoke(this)), ResourceStrings.Get(2319)));
                 } else {
-                    PictureBox picture = SingletonHolder125.Invoke(this);
-                    ImageList.ImageCollection images = SingletonHolder042.Invoke(SingletonHolder040.Invoke(this));
-                    SharedInstanceHolder34.Invoke(picture, SingletonHolder106.Invoke(images, SingletonHolder019.Invoke(InstanceHolder104.Invoke(this))));
+                    PictureBox picture = PictureReader.Invoke(this);
+                    ImageList.ImageCollection images = ImagesReader.Invoke(ImageListReader.Invoke(this));
+                    ImageSetter.Invoke(picture, ImageLookup.Invoke(images, ListTextReader.Invoke(ListReader.Invoke(this))));
                 }
             }
 
@@ -38,8 +38,8 @@ namespace App.InstanceHolders {
             };
             for (int i = 0; i < specialKeyIds.Length; i++) {
                 int flagId = 776 + 8 * i;
-                if (InstanceHolder040.Compare(SingletonHolder019.Invoke(InstanceHolder104.Invoke(this)), ResourceStrings.Get(specialKeyIds[i]), IntConstants.Get(flagId) != 0) == IntConstants.Get(flagId + 4)) {
-                    InstanceHolder008.Invoke(InstanceHolder071.Invoke(this), ResourceStrings.Get(specialValueIds[i]));
+                if (TextComparer.Compare(ListTextReader.Invoke(ListReader.Invoke(this)), ResourceStrings.Get(specialKeyIds[i]), IntConstants.Get(flagId) != 0) == IntConstants.Get(flagId + 4)) {
+                    TextSetter.Invoke(DetailsReader.Invoke(this), ResourceStrings.Get(specialValueIds[i]));
                     return;
                 }
             }
@@ -79,17 +79,17 @@ namespace App.InstanceHolders {
                 details[IntConstants.Get(1912 + 4 * i)] = ResourceStrings.Get(detailIds[i]);
             }
 
-            if (names.Contains(SingletonHolder019.Invoke(InstanceHolder104.Invoke(this)))) {
+            if (names.Contains(ListTextReader.Invoke(ListReader.Invoke(this)))) {
                 int last = checked(names.Length - IntConstants.Get(2800));
                 for (int k = IntConstants.Get(2804); k <= last; k = checked(k + IntConstants.Get(2816))) {
                     string name = names[k];
-                    if (InstanceHolder040.Compare(name, SingletonHolder019.Invoke(InstanceHolder104.Invoke(this)), IntConstants.Get(2808) != 0) == IntConstants.Get(2812)) {
-                        InstanceHolder008.Invoke(InstanceHolder071.Invoke(this), details[k]);
+                    if (TextComparer.Compare(name, ListTextReader.Invoke(ListReader.Invoke(this)), IntConstants.Get(2808) != 0) == IntConstants.Get(2812)) {
+                        TextSetter.Invoke(DetailsReader.Invoke(this), details[k]);
                         break;
                     }
                 }
             } else {
-                SingletonHolder113.Invoke(InstanceHolder071.Invoke(this));
+                TextClearer.Invoke(DetailsReader.Invoke(this));
             }
         }
     }
