@@ -22,12 +22,9 @@ namespace App.InstanceHolders {
         private void SelectionChanged(object sender, System.EventArgs e) {
             if (StateReader.Invoke(ListReader.Invoke(this)) == IntConstants.Get(764)) ImageSetter.Invoke(PictureReader.Invoke(this), null); else {
                 if (TextComparer.Compare(ListTextReader.Invoke(ListReader.Invoke(this)), ResourceStrings.Get(2401), IntConstants.Get(768) != 0) == IntConstants.Get(772)) {
-                    PictureBox picture = PictureReader.Invoke(this);
-                    ImageSetter.Invoke(picture, ImageLookup.Invoke(ImagesReader.Invoke(ImageListReader.Invoke(this)), ResourceStrings.Get(2319)));
+                    ImageSetter.Invoke(PictureReader.Invoke(this), ImageLookup.Invoke(ImagesReader.Invoke(ImageListReader.Invoke(this)), ResourceStrings.Get(2319)));
                 } else {
-                    PictureBox picture = PictureReader.Invoke(this);
-                    ImageList.ImageCollection images = ImagesReader.Invoke(ImageListReader.Invoke(this));
-                    ImageSetter.Invoke(picture, ImageLookup.Invoke(images, ListTextReader.Invoke(ListReader.Invoke(this))));
+                    ImageSetter.Invoke(PictureReader.Invoke(this), ImageLookup.Invoke(ImagesReader.Invoke(ImageListReader.Invoke(this)), ListTextReader.Invoke(ListReader.Invoke(this))));
                 }
             }
 
@@ -82,8 +79,7 @@ namespace App.InstanceHolders {
             if (names.Contains(ListTextReader.Invoke(ListReader.Invoke(this)))) {
                 int last = checked(names.Length - IntConstants.Get(2800));
                 for (int k = IntConstants.Get(2804); k <= last; k = checked(k + IntConstants.Get(2816))) {
-                    string name = names[k];
-                    if (TextComparer.Compare(name, ListTextReader.Invoke(ListReader.Invoke(this)), IntConstants.Get(2808) != 0) == IntConstants.Get(2812)) {
+                    if (TextComparer.Compare(names[k], ListTextReader.Invoke(ListReader.Invoke(this)), IntConstants.Get(2808) != 0) == IntConstants.Get(2812)) {
                         TextSetter.Invoke(DetailsReader.Invoke(this), details[k]);
                         break;
                     }
